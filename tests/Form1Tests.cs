@@ -35,6 +35,15 @@ namespace Tic_Tac_To.Tests
 			return Find(player == "X" ? "Label5" : "Label8").Text;
 		}
 
+		private void AssertBoardEmptyAndOpen()
+		{
+			for (int cell = 1; cell <= 9; cell++)
+			{
+				Assert.Equal("", Cell(cell).Text);
+				Assert.True(Cell(cell).Enabled);
+			}
+		}
+
 		// Clicks a button and returns how many message boxes it opened; a timer closes each one.
 		private int Click(string name)
 		{
@@ -66,11 +75,7 @@ namespace Tic_Tac_To.Tests
 		{
 			Assert.Equal("Tic Tac Toe by Jordan Miles", form.Text);
 			Assert.Equal(16, form.Icon.Width);
-			for (int cell = 1; cell <= 9; cell++)
-			{
-				Assert.Equal("", Cell(cell).Text);
-				Assert.True(Cell(cell).Enabled);
-			}
+			AssertBoardEmptyAndOpen();
 			Assert.Equal("X", Find("Label1").Text);
 			Assert.Equal("0", Score("X"));
 			Assert.Equal("0", Score("O"));
@@ -105,11 +110,7 @@ namespace Tic_Tac_To.Tests
 		{
 			Play(1, 4, 2, 5, 3);
 			Click("Button10");
-			for (int cell = 1; cell <= 9; cell++)
-			{
-				Assert.Equal("", Cell(cell).Text);
-				Assert.True(Cell(cell).Enabled);
-			}
+			AssertBoardEmptyAndOpen();
 			Assert.Equal("1", Score("X"));
 			Assert.Equal("0", Score("O"));
 		}
