@@ -467,7 +467,7 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button12_Click;
+				EventHandler value_default = Button7_Click;
 				if (_Button7 != null)
 				{
 					_Button7.Click -= value_default;
@@ -496,7 +496,7 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button7_Click;
+				EventHandler value_default = Button10_Click;
 				if (_Button10 != null)
 				{
 					_Button10.Click -= value_default;
@@ -664,7 +664,7 @@ namespace Tic_Tac_To
 		}
 
 		//Button7 Coding
-		private void Button12_Click(System.Object eventSender, System.EventArgs eventArgs)
+		private void Button7_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			if (turn == 1)
 			{
@@ -840,7 +840,7 @@ namespace Tic_Tac_To
 		}
 
 		//Reset Button Coding
-		private void Button7_Click(System.Object eventSender, System.EventArgs eventArgs)
+		private void Button10_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			Button1.Text = "";
 			Button1.Enabled = true;
