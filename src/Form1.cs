@@ -188,7 +188,7 @@ namespace Tic_Tac_To
 			this.Label6.Size = new System.Drawing.Size(23, 16);
 			this.Label6.TabIndex = 17;
 			this.Label6.Text = "O:";
-			this.AutoScaleDimensions = new System.Drawing.SizeF((float)10.0F, (float)16.0F);
+			this.AutoScaleDimensions = new System.Drawing.SizeF(10.0F, 16.0F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.Black;
 			this.ClientSize = new System.Drawing.Size(308, 204);
@@ -206,7 +206,7 @@ namespace Tic_Tac_To
 			this.Controls.Add(this.Button3);
 			this.Controls.Add(this.Button2);
 			this.Controls.Add(this.Button1);
-			this.Font = new System.Drawing.Font("Trajan", (float)9.749999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.Font = new System.Drawing.Font("Trajan", 9.749999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
 			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
