@@ -235,16 +235,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value_default;
+					_Button1.Click -= Button1_Click;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value_default;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -264,16 +263,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value_default;
+					_Button2.Click -= Button2_Click;
 				}
 
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value_default;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}
@@ -293,16 +291,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value_default;
+					_Button3.Click -= Button3_Click;
 				}
 
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value_default;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -322,16 +319,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value_default;
+					_Button4.Click -= Button4_Click;
 				}
 
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value_default;
+					_Button4.Click += Button4_Click;
 				}
 			}
 		}
@@ -351,16 +347,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button5_Click;
 				if (_Button5 != null)
 				{
-					_Button5.Click -= value_default;
+					_Button5.Click -= Button5_Click;
 				}
 
 				_Button5 = value;
 				if (_Button5 != null)
 				{
-					_Button5.Click += value_default;
+					_Button5.Click += Button5_Click;
 				}
 			}
 		}
@@ -380,16 +375,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button6_Click;
 				if (_Button6 != null)
 				{
-					_Button6.Click -= value_default;
+					_Button6.Click -= Button6_Click;
 				}
 
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += value_default;
+					_Button6.Click += Button6_Click;
 				}
 			}
 		}
@@ -409,16 +403,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button8_Click;
 				if (_Button8 != null)
 				{
-					_Button8.Click -= value_default;
+					_Button8.Click -= Button8_Click;
 				}
 
 				_Button8 = value;
 				if (_Button8 != null)
 				{
-					_Button8.Click += value_default;
+					_Button8.Click += Button8_Click;
 				}
 			}
 		}
@@ -438,16 +431,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button9_Click;
 				if (_Button9 != null)
 				{
-					_Button9.Click -= value_default;
+					_Button9.Click -= Button9_Click;
 				}
 
 				_Button9 = value;
 				if (_Button9 != null)
 				{
-					_Button9.Click += value_default;
+					_Button9.Click += Button9_Click;
 				}
 			}
 		}
@@ -467,16 +459,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button7_Click;
 				if (_Button7 != null)
 				{
-					_Button7.Click -= value_default;
+					_Button7.Click -= Button7_Click;
 				}
 
 				_Button7 = value;
 				if (_Button7 != null)
 				{
-					_Button7.Click += value_default;
+					_Button7.Click += Button7_Click;
 				}
 			}
 		}
@@ -496,16 +487,15 @@ namespace Tic_Tac_To
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = Button10_Click;
 				if (_Button10 != null)
 				{
-					_Button10.Click -= value_default;
+					_Button10.Click -= Button10_Click;
 				}
 
 				_Button10 = value;
 				if (_Button10 != null)
 				{
-					_Button10.Click += value_default;
+					_Button10.Click += Button10_Click;
 				}
 			}
 		}
